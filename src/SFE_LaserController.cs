@@ -10,7 +10,7 @@ public class SFE_LaserController : UnityEngine.MonoBehaviour
 		// Queued before the raycast, so the collider always goes after 0.08 seconds; later Destroy
 		// calls only remove it sooner.
 		UnityEngine.Object.Destroy(this.boxCollider, 0.08f);
-		if (((bool)(UnityEngine.Object)(this.muzzleEffect))) UnityEngine.Object.Instantiate<UnityEngine.GameObject>(this.muzzleEffect, this.transform.position, this.transform.rotation);
+		if (this.muzzleEffect) UnityEngine.Object.Instantiate<UnityEngine.GameObject>(this.muzzleEffect, this.transform.position, this.transform.rotation);
 		UnityEngine.Vector3 direction = this.transform.TransformDirection(UnityEngine.Vector3.forward);
 		UnityEngine.RaycastHit hit = default(UnityEngine.RaycastHit);
 		if (UnityEngine.Physics.Raycast(this.transform.position, direction, out hit))
@@ -25,7 +25,7 @@ public class SFE_LaserController : UnityEngine.MonoBehaviour
 			UnityEngine.Vector3 centerVector = this.boxCollider.center;
 			centerVector.y = valueOfCenter;
 			this.boxCollider.center = centerVector;
-			if (((bool)(UnityEngine.Object)(this.impactEffect))) UnityEngine.Object.Instantiate<UnityEngine.GameObject>(this.impactEffect, hit.point, hit.transform.rotation);
+			if (this.impactEffect) UnityEngine.Object.Instantiate<UnityEngine.GameObject>(this.impactEffect, hit.point, hit.transform.rotation);
 		}
 		else
 		{
