@@ -15,9 +15,8 @@ public class SFE_LaserController : UnityEngine.MonoBehaviour
 		UnityEngine.RaycastHit hit = default(UnityEngine.RaycastHit);
 		if (UnityEngine.Physics.Raycast(this.transform.position, direction, out hit))
 		{
-			float hitDistance = hit.distance;
 			UnityEngine.Vector3 colliderSize = this.boxCollider.size;
-			colliderSize.y = hitDistance;
+			colliderSize.y = hit.distance;
 			this.boxCollider.size = colliderSize;
 			// Shifting the center by half the distance makes the box span the length to the hit; a
 			// hit 10 units away gives size.y 10 and center.y raised by 5.
